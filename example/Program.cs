@@ -1,7 +1,7 @@
 // Plays Unity's part: links the entries, passes the clicks, shows the list.
 using System;
 using System.Linq;
-using static System.Reflection.BindingFlags;
+using System.Reflection;
 using TMPro;
 using UI;
 using UnityEngine.UI;
@@ -26,4 +26,4 @@ while (Console.ReadLine() is string line)
 
 // As Unity does from a prefab.
 static void Link(object element, string field, object value) =>
-    element.GetType().GetField(field, NonPublic | Instance).SetValue(element, value);
+    element.GetType().GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(element, value);

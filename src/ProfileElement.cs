@@ -18,7 +18,7 @@ namespace UI
         public void Init(string name, int id, IsChosen isChosen)
         {
             this.isChosen = isChosen;
-            toggle.onValueChanged.AddListener((a) => Choose());
+            toggle.onValueChanged.AddListener((_) => Choose());
             text.text = name;
             Name = name;
             this.id = id;
